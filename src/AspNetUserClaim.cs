@@ -1,0 +1,7 @@
+namespace IxteLix.Web.Data
+{
+    public partial class AspNetUserClaim
+    {
+        public int Id { get; set; }
+    }
+}
