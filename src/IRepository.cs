@@ -22,8 +22,7 @@ namespace IxteLix.Web.Data
         IQueryable<T> Query<T>(string sql, params object[] parameters);
         void Execute(string sql, params object[] parameters);
         /// <summary>
-        /// The expression parameter is accepted but not applied, so callers must filter the
-        /// returned query themselves.
+        /// Returns untracked entities, filtered by the expression when one is given.
         /// </summary>
         IQueryable<T> SetNoTracking<T>(Expression<Func<T, bool>> expression = null) where T : class;
         /// <summary>

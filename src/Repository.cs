@@ -50,7 +50,12 @@ namespace IxteLix.Web.Data
         public IQueryable<T> SetNoTracking<T>(Expression<Func<T, bool>> expression = null) where T : class
         {
             // This returns untracked entities, so changes to them are not saved unless they go
-            // through Update. The expression argument is not applied.
+            // through Update.
+            if (expression != null)
+            {
+                return _context.Set<T>().AsNoTracking().Where(expression);
+            }
+
             return _context.Set<T>().AsNoTracking().AsQueryable();
         }
 

@@ -84,6 +84,17 @@ public class RepositoryTests : DatabaseTest
     }
 
     [Fact]
+    public void SetNoTrackingFiltersAndTracksNothing()
+    {
+        Repository.AddRange(new[] { Code("E1 6AN", 1), Code("N1 9AL", 2) });
+        using var fresh = new IxteLixDBEntities();
+        var other = new Repository(fresh);
+        Assert.Equal(2, other.SetNoTracking<PostalCode>().ToList().Count);
+        Assert.Equal("N1 9AL", other.SetNoTracking<PostalCode>(c => c.DistrictId == 2).ToList().Single().Code);
+        Assert.Empty(fresh.ChangeTracker.Entries());
+    }
+
+    [Fact]
     public void EveryDbSetAnswersAQuery()
     {
         var sets = typeof(IxteLixDBEntities).GetProperties().Where(p => p.PropertyType.Name == "DbSet`1").ToList();
